@@ -1,0 +1,5 @@
+namespace rightsforeveryone.nhso {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    public delegate void seacrhByPidAndDatesCompletedEventHandler(object sender, seacrhByPidAndDatesCompletedEventArgs e);
+}
