@@ -23,7 +23,7 @@ namespace rightsforeveryone
             // MdiChildren returns a snapshot array, so reassigning MdiParent inside the loop does
             // not disturb the enumeration.
             foreach (Form CrntFrm in this.MdiChildren)
-                if (CrntFrm is MysqlSettingsForm)
+                if (CrntFrm is frmMysql)
                 {
                     CrntFrm.MdiParent = this;
                     CrntFrm.Show();
@@ -33,7 +33,7 @@ namespace rightsforeveryone
                     // falls through and a duplicate screen is created.
                     return;
                 }
-            MysqlSettingsForm NewFrm = new MysqlSettingsForm();
+            frmMysql NewFrm = new frmMysql();
             NewFrm.MdiParent = this;
             // Fill makes the child take the whole client area below the toolbar. The main window's
             // size is fixed by its minimum and maximum size, so children are not resized by the
@@ -133,12 +133,12 @@ namespace rightsforeveryone
             this.Text = GlobalVar.pname + "- ตาย/จำหน่าย";
         }
         /// <summary>
-        /// The tsb005 button opens RightsExportForm, titled as the pending-status screen.
+        /// The tsb005 button opens frm005, titled as the pending-status screen.
         /// </summary>
         private void tsb005_Click(object sender, EventArgs e)
         {
             foreach (Form CrntFrm in this.MdiChildren)
-                if (CrntFrm is RightsExportForm)
+                if (CrntFrm is frm005)
                 {
                     CrntFrm.MdiParent = this;
                     CrntFrm.Show();
@@ -146,7 +146,7 @@ namespace rightsforeveryone
                     this.Text = GlobalVar.pname + "- รอพิสูจน์สถานะ";
                     return;
                 }
-            RightsExportForm NewFrm = new RightsExportForm();
+            frm005 NewFrm = new frm005();
             NewFrm.MdiParent = this;
             NewFrm.Dock = DockStyle.Fill;
             NewFrm.Show();

@@ -1,0 +1,10 @@
+namespace rightsforeveryone
+{
+    public partial class WaitForm1 : DevExpress.XtraWaitForm.WaitForm
+    {
+        public WaitForm1()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace rightsforeveryone
+{
+    public partial class frmDischarge : Form
+    {
+        public frmDischarge()
+        {
+            InitializeComponent();
+        }
+    }
+}

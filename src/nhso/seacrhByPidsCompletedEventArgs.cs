@@ -1,0 +1,22 @@
+namespace rightsforeveryone.nhso {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class seacrhByPidsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal seacrhByPidsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public rightData[] Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((rightData[])(this.results[0]));
+            }
+        }
+    }
+}

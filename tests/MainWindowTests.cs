@@ -1,0 +1,71 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+
+namespace rightsforeveryone.Tests
+{
+    [Collection("app")]
+    public class MainWindowTests
+    {
+        private readonly Jhcis db;
+
+        public MainWindowTests(Jhcis db)
+        {
+            this.db = db;
+        }
+
+        private static string StatusText(frmMainDev main)
+        {
+            return Ui.Get<RibbonStatusBar>(main, "ribbonStatusBar").Items[0].Text;
+        }
+
+        [Fact]
+        public void StatusBarShowsTheCentreFromJhcis()
+        {
+            db.ResetRights();
+            db.Exec("DELETE FROM office; DELETE FROM chospital; INSERT INTO office VALUES ('0000x'), ('07123');" +
+                "INSERT INTO chospital VALUES ('07123', 'รพ.สต.บ้านทดสอบ'), ('0000x', 'ไม่ใช่');");
+            using (frmMainDev main = new frmMainDev())
+            {
+                Assert.Equal("รหัสถานบริการ : 07123 ชื่อสถานบริการ : รพ.สต.บ้านทดสอบ", StatusText(main));
+            }
+        }
+
+        [Fact]
+        public void StatusBarSaysNotConfiguredWhenNothingListens()
+        {
+            db.ResetRights();
+            Jhcis.ExecRights("UPDATE connection SET port = '" + Jhcis.FreePort() + "';");
+            using (frmMainDev main = new frmMainDev())
+            {
+                Assert.Equal("ยังไม่ได้ตั้งค่าการเชื่อมต่อ", StatusText(main));
+            }
+        }
+
+        [Fact]
+        public void RibbonAndToolbarOpenOneScreenEach()
+        {
+            db.ResetRights();
+            using (frmMainDev main = new frmMainDev())
+            {
+                main.Show();
+                Button button = Ui.Get<RibbonControl>(main, "ribbon").Controls.OfType<TabControl>().Single()
+                    .TabPages[0].Controls[0].Controls.OfType<Button>().Single(b => b.Text == "เชื่อมต่อJHCIS");
+                button.PerformClick();
+                Form first = main.MdiChildren.OfType<frmMysql>().Single();
+                button.PerformClick();
+                Assert.Same(first, main.MdiChildren.OfType<frmMysql>().Single());
+            }
+            using (frmMain main = new frmMain())
+            {
+                main.Show();
+                ToolStripButton button = Ui.Get<ToolStripButton>(main, "tsbNull");
+                button.PerformClick();
+                Form first = main.MdiChildren.OfType<frmNull>().Single();
+                button.PerformClick();
+                Assert.Same(first, main.MdiChildren.OfType<frmNull>().Single());
+            }
+        }
+    }
+}
