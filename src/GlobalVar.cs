@@ -20,6 +20,36 @@ namespace rightsforeveryone
             return conn;
         }
 
+        /// <summary>Runs a query on rights.db; each parameter is a name followed by its value.</summary>
+        public static DataTable Rights(string sql, params object[] parameters)
+        {
+            DataTable table = new DataTable();
+            using (SQLiteConnection conn = OpenRights())
+            using (SQLiteCommand cmd = new SQLiteCommand(sql, conn))
+            {
+                for (int i = 0; i < parameters.Length; i += 2)
+                {
+                    cmd.Parameters.AddWithValue((string)parameters[i], parameters[i + 1]);
+                }
+                table.Load(cmd.ExecuteReader());
+            }
+            return table;
+        }
+
+        /// <summary>The JHCIS connection string, built as frmMainDev builds it.</summary>
+        public static string JhcisConnectionString(string server, string port, string database, string userid, string password)
+        {
+            return "server=" + server + ";userid=" + userid + ";password=" + password +
+                ";database=" + database + ";port=" + port + ";";
+        }
+
+        /// <summary>The JHCIS connection string from rights.db's connection row (id=1).</summary>
+        public static string JhcisConnectionString()
+        {
+            DataRow row = Rights("SELECT * FROM connection WHERE id=1;").Rows[0];
+            return JhcisConnectionString((string)row["server"], (string)row["port"], (string)row["database"], (string)row["userid"], (string)row["password"]);
+        }
+
         /// <summary>Creates rights.db from rights.sql, which the build copies beside the program.</summary>
         public static void CreateRightsDb()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace rightsforeveryone
@@ -8,6 +9,13 @@ namespace rightsforeveryone
         public frmSQLite()
         {
             InitializeComponent();
+        }
+
+        private void btnCreate_Click(object sender, EventArgs e)
+        {
+            File.Delete(GlobalVar.rightsDb);
+            GlobalVar.CreateRightsDb();
+            MessageBox.Show("สร้างฐานข้อมูล SQLite ใหม่เรียบร้อย กรุณาตั้งค่าการเชื่อมต่อ JHCIS และ Webservice ใหม่อีกครั้ง");
         }
     }
 }

@@ -71,6 +71,22 @@ namespace rightsforeveryone.Tests
             return table;
         }
 
+        /// <summary>Two persons the NHSO stand-in knows, the second dead; 1100100000033 it does not know.</summary>
+        public const string Registry =
+            "<rightData><personId>1100100000011</personId><fname>สมชาย</fname><lname>ใจดี</lname><maininscl>UCS</maininscl>" +
+            "<maininsclName>สิทธิหลักประกันสุขภาพ</maininsclName><hmain>07123</hmain><hmainName>รพ.สต.บ้านทดสอบ</hmainName>" +
+            "<hsub>07124</hsub><hsubName>รพ.สต.บ้านรอง</hsubName><startdate>20200101</startdate><expdate>20991231</expdate><status>001</status></rightData>" +
+            "<rightData><personId>1100100000022</personId><fname>สมหญิง</fname><lname>ดีใจ</lname><maininscl>OFC</maininscl>" +
+            "<hmain>07123</hmain><startdate>20190101</startdate><expdate>20250101</expdate><status>005</status>" +
+            "<deathDate>2026-03-01T00:00:00</deathDate></rightData>";
+
+        /// <summary>The centre that office and chospital name.</summary>
+        public void SetCentre()
+        {
+            Exec("DELETE FROM office; DELETE FROM chospital; INSERT INTO office VALUES ('0000x'), ('07123');" +
+                "INSERT INTO chospital VALUES ('07123', 'รพ.สต.บ้านทดสอบ'), ('0000x', 'ไม่ใช่');");
+        }
+
         /// <summary>A fresh rights.db whose connection row points at this server.</summary>
         public void ResetRights(string url = "")
         {
@@ -82,10 +98,7 @@ namespace rightsforeveryone.Tests
 
         public static void ExecRights(string sql)
         {
-            using (SQLiteConnection conn = GlobalVar.OpenRights())
-            {
-                new SQLiteCommand(sql, conn).ExecuteNonQuery();
-            }
+            GlobalVar.Rights(sql);
         }
 
         public void Dispose()

@@ -15,7 +15,7 @@ namespace rightsforeveryone.Tests
             this.db = db;
         }
 
-        private static string StatusText(frmMainDev main)
+        public static string StatusText(frmMainDev main)
         {
             return Ui.Get<RibbonStatusBar>(main, "ribbonStatusBar").Items[0].Text;
         }
@@ -24,8 +24,7 @@ namespace rightsforeveryone.Tests
         public void StatusBarShowsTheCentreFromJhcis()
         {
             db.ResetRights();
-            db.Exec("DELETE FROM office; DELETE FROM chospital; INSERT INTO office VALUES ('0000x'), ('07123');" +
-                "INSERT INTO chospital VALUES ('07123', 'รพ.สต.บ้านทดสอบ'), ('0000x', 'ไม่ใช่');");
+            db.SetCentre();
             using (frmMainDev main = new frmMainDev())
             {
                 Assert.Equal("รหัสถานบริการ : 07123 ชื่อสถานบริการ : รพ.สต.บ้านทดสอบ", StatusText(main));
