@@ -1,8 +1,10 @@
 using System;
 using System.Data;
 using System.Data.SQLite;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 
 namespace rightsforeveryone
 {
@@ -48,6 +50,25 @@ namespace rightsforeveryone
         {
             DataRow row = Rights("SELECT * FROM connection WHERE id=1;").Rows[0];
             return JhcisConnectionString((string)row["server"], (string)row["port"], (string)row["database"], (string)row["userid"], (string)row["password"]);
+        }
+
+        /// <summary>Runs a query on JHCIS, connected as the connection row says.</summary>
+        public static DataTable Jhcis(string sql)
+        {
+            DataTable table = new DataTable();
+            new MySqlDataAdapter(sql, JhcisConnectionString()).Fill(table);
+            return table;
+        }
+
+        /// <summary>A yyyyMMdd date of the rights table as a JHCIS date parameter; empty is NULL.</summary>
+        public static object JhcisDate(object rightsDate)
+        {
+            string text = rightsDate as string;
+            if (string.IsNullOrEmpty(text))
+            {
+                return DBNull.Value;
+            }
+            return DateTime.ParseExact(text, "yyyyMMdd", CultureInfo.InvariantCulture);
         }
 
         /// <summary>Creates rights.db from rights.sql, which the build copies beside the program.</summary>

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SQLite;
 using System.Globalization;
 using System.Windows.Forms;
-using MySql.Data.MySqlClient;
 using rightsforeveryone.nhso;
 
 namespace rightsforeveryone
@@ -24,9 +23,7 @@ namespace rightsforeveryone
         {
             try
             {
-                DataTable persons = new DataTable();
-                new MySqlDataAdapter("SELECT DISTINCT idcard FROM person WHERE dischargetype = '9' AND idcard REGEXP '^[0-9]{13}$';",
-                    GlobalVar.JhcisConnectionString()).Fill(persons);
+                DataTable persons = GlobalVar.Jhcis("SELECT DISTINCT idcard FROM person WHERE dischargetype = '9' AND idcard REGEXP '^[0-9]{13}$';");
                 RightSearch service = new RightSearch();
                 List<hRightData> answers = new List<hRightData>();
                 foreach (DataRow person in persons.Rows)

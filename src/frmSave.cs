@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
+using MySql.Data.MySqlClient;
 
 namespace rightsforeveryone
 {
@@ -8,6 +10,61 @@ namespace rightsforeveryone
         public frmSave()
         {
             InitializeComponent();
+        }
+
+        private DataTable ShowRights()
+        {
+            DataTable rights = GlobalVar.Rights("SELECT * FROM rights WHERE IFNULL(maininscl, '') <> '';");
+            dataGridView1.DataSource = rights;
+            return rights;
+        }
+
+        private void frmSave_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                ShowRights();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("อ่านข้อมูลสิทธิไม่ได้ : " + ex.Message);
+            }
+        }
+
+        /// <summary>Writes each listed right into the JHCIS persons with that idcard.</summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataTable rights = ShowRights();
+                if (rights.Rows.Count == 0)
+                {
+                    MessageBox.Show("ไม่มีข้อมูลสิทธิ กรุณาตรวจสอบสิทธิรายกลุ่มก่อน");
+                    return;
+                }
+                int updated = 0;
+                using (MySqlConnection conn = new MySqlConnection(GlobalVar.JhcisConnectionString()))
+                {
+                    conn.Open();
+                    foreach (DataRow row in rights.Rows)
+                    {
+                        MySqlCommand cmd = new MySqlCommand("UPDATE person SET rightcode = @rightcode, hosmain = @hosmain, hossub = @hossub," +
+                            " datestart = @datestart, dateexpire = @dateexpire WHERE idcard = @idcard;", conn);
+                        cmd.Parameters.AddWithValue("@rightcode", row["maininscl"]);
+                        cmd.Parameters.AddWithValue("@hosmain", row["hmain"]);
+                        cmd.Parameters.AddWithValue("@hossub", row["hsub"]);
+                        cmd.Parameters.AddWithValue("@datestart", GlobalVar.JhcisDate(row["startdate"]));
+                        cmd.Parameters.AddWithValue("@dateexpire", GlobalVar.JhcisDate(row["expdate"]));
+                        cmd.Parameters.AddWithValue("@idcard", row["cid"]);
+                        updated += cmd.ExecuteNonQuery();
+                    }
+                }
+                MessageBox.Show("บันทึกสิทธิลง JHCIS เรียบร้อย " + updated + " คน");
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("บันทึกสิทธิไม่สำเร็จ : " + ex.Message);
+            }
         }
     }
 }
