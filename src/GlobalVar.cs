@@ -38,6 +38,19 @@ namespace rightsforeveryone
             return table;
         }
 
+        /// <summary>Lists a rights.db query in a grid; a failure ends in a message.</summary>
+        public static void ShowRights(DataGridView grid, string sql, params object[] parameters)
+        {
+            try
+            {
+                grid.DataSource = Rights(sql, parameters);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("อ่านข้อมูลสิทธิไม่ได้ : " + ex.Message);
+            }
+        }
+
         /// <summary>The JHCIS connection string, built as frmMainDev builds it.</summary>
         public static string JhcisConnectionString(string server, string port, string database, string userid, string password)
         {

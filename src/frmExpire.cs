@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace rightsforeveryone
@@ -8,6 +9,12 @@ namespace rightsforeveryone
         public frmExpire()
         {
             InitializeComponent();
+        }
+
+        private void frmExpire_Load(object sender, EventArgs e)
+        {
+            GlobalVar.ShowRights(dataGridView1, "SELECT * FROM rights WHERE IFNULL(expdate, '') <> '' AND expdate < @today;",
+                "@today", DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture));
         }
     }
 }

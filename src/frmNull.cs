@@ -9,5 +9,10 @@ namespace rightsforeveryone
         {
             InitializeComponent();
         }
+
+        private void frmNull_Load(object sender, EventArgs e)
+        {
+            GlobalVar.ShowRights(dataGridView1, "SELECT * FROM rights WHERE IFNULL(fname, '') <> '' AND IFNULL(maininscl, '') = '';");
+        }
     }
 }

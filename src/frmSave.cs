@@ -12,23 +12,11 @@ namespace rightsforeveryone
             InitializeComponent();
         }
 
-        private DataTable ShowRights()
-        {
-            DataTable rights = GlobalVar.Rights("SELECT * FROM rights WHERE IFNULL(maininscl, '') <> '';");
-            dataGridView1.DataSource = rights;
-            return rights;
-        }
+        private const string RightsToSave = "SELECT * FROM rights WHERE IFNULL(maininscl, '') <> '';";
 
         private void frmSave_Load(object sender, EventArgs e)
         {
-            try
-            {
-                ShowRights();
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("อ่านข้อมูลสิทธิไม่ได้ : " + ex.Message);
-            }
+            GlobalVar.ShowRights(dataGridView1, RightsToSave);
         }
 
         /// <summary>Writes each listed right into the JHCIS persons with that idcard.</summary>
@@ -36,7 +24,8 @@ namespace rightsforeveryone
         {
             try
             {
-                DataTable rights = ShowRights();
+                DataTable rights = GlobalVar.Rights(RightsToSave);
+                dataGridView1.DataSource = rights;
                 if (rights.Rows.Count == 0)
                 {
                     MessageBox.Show("ไม่มีข้อมูลสิทธิ กรุณาตรวจสอบสิทธิรายกลุ่มก่อน");
