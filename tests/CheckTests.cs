@@ -60,7 +60,7 @@ namespace rightsforeveryone.Tests
             using (frmCheckGroup form = new frmCheckGroup())
             {
                 db.ResetRights(service.Url);
-                Jhcis.ExecRights("INSERT INTO rights (cid, fname) VALUES ('1100100000099', 'เก่า');");
+                GlobalVar.Rights("INSERT INTO rights (cid, fname) VALUES ('1100100000099', 'เก่า');");
                 form.Show();
                 Assert.Empty(Ui.Messages(Ui.Get<Button>(form, "btnCheck").PerformClick));
                 Assert.Equal(3, Ui.Get<DataGridView>(form, "dataGridView1").Rows.Count);

@@ -92,13 +92,8 @@ namespace rightsforeveryone.Tests
         {
             File.Delete(GlobalVar.rightsDb);
             GlobalVar.CreateRightsDb();
-            ExecRights("INSERT INTO connection VALUES (1, '127.0.0.1', '" + Port + "', 'jhcis', 'root', '');" +
+            GlobalVar.Rights("INSERT INTO connection VALUES (1, '127.0.0.1', '" + Port + "', 'jhcis', 'root', '');" +
                 "INSERT INTO webservice VALUES (1, '" + url + "');");
-        }
-
-        public static void ExecRights(string sql)
-        {
-            GlobalVar.Rights(sql);
         }
 
         public void Dispose()

@@ -1,4 +1,10 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using Xunit;
@@ -21,6 +27,25 @@ namespace rightsforeveryone.Tests
         }
 
         [Fact]
+        public void StartCreatesRightsDbWhenMissing()
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rightsforeveryone.exe");
+            string rightsDb = Path.GetDirectoryName(exe) + @"\rights.db";
+            File.Delete(rightsDb);
+            using (Process program = Process.Start(Jhcis.Info("mono", exe)))
+            {
+                for (int i = 0; i < 100 && !File.Exists(rightsDb); i++)
+                {
+                    Thread.Sleep(200);
+                }
+                program.Kill();
+            }
+            DataTable tables = new DataTable();
+            new SQLiteDataAdapter("SELECT name FROM sqlite_master WHERE type = 'table' ORDER BY name", "Data Source=" + rightsDb).Fill(tables);
+            Assert.Equal("connection,rights,webservice", string.Join(",", tables.Select().Select(r => r[0])));
+        }
+
+        [Fact]
         public void StatusBarShowsTheCentreFromJhcis()
         {
             db.ResetRights();
@@ -35,7 +60,7 @@ namespace rightsforeveryone.Tests
         public void StatusBarSaysNotConfiguredWhenNothingListens()
         {
             db.ResetRights();
-            Jhcis.ExecRights("UPDATE connection SET port = '" + Jhcis.FreePort() + "';");
+            GlobalVar.Rights("UPDATE connection SET port = '" + Jhcis.FreePort() + "';");
             using (frmMainDev main = new frmMainDev())
             {
                 Assert.Equal("ยังไม่ได้ตั้งค่าการเชื่อมต่อ", StatusText(main));

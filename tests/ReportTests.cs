@@ -12,7 +12,7 @@ namespace rightsforeveryone.Tests
         public ReportTests(Jhcis db)
         {
             db.ResetRights();
-            Jhcis.ExecRights("INSERT INTO rights VALUES ('1100100000011', 'สมชาย', 'ใจดี', 'UCS', '', '', '', '', '', '20200101', '20991231', '001', '');" +
+            GlobalVar.Rights("INSERT INTO rights VALUES ('1100100000011', 'สมชาย', 'ใจดี', 'UCS', '', '', '', '', '', '20200101', '20991231', '001', '');" +
                 "INSERT INTO rights VALUES ('1100100000022', 'สมหญิง', 'ดีใจ', 'OFC', '', '', '', '', '', '20190101', '20250101', '001', '20260301');" +
                 "INSERT INTO rights (cid, fname, lname, maininscl, expdate, status, deathDate) VALUES ('1100100000033', '', '', '', '', '', '');" +
                 "INSERT INTO rights VALUES ('1100100000044', 'มานี', 'มีนา', '', '', '', '', '', '', '', '', '', '');" +

@@ -20,7 +20,7 @@ namespace rightsforeveryone.Tests
         {
             db.ResetRights();
             db.SetCentre();
-            Jhcis.ExecRights("DELETE FROM connection;");
+            GlobalVar.Rights("DELETE FROM connection;");
             using (frmMysql form = new frmMysql())
             {
                 form.Show();

@@ -26,7 +26,7 @@ namespace rightsforeveryone.Tests
         [Fact]
         public void SaveWritesRightsIntoJhcisPersons()
         {
-            Jhcis.ExecRights("INSERT INTO rights VALUES ('1100100000011', 'สมชาย', 'ใจดี', 'UCS', '', '07123', '', '07124', '', '20200101', '20991231', '001', '');" +
+            GlobalVar.Rights("INSERT INTO rights VALUES ('1100100000011', 'สมชาย', 'ใจดี', 'UCS', '', '07123', '', '07124', '', '20200101', '20991231', '001', '');" +
                 "INSERT INTO rights (cid, fname, maininscl) VALUES ('1100100000022', 'สมหญิง', '');");
             using (frmSave form = new frmSave())
             {
@@ -53,7 +53,7 @@ namespace rightsforeveryone.Tests
         [Fact]
         public void DeathManageDischargesOnlyTheDead()
         {
-            Jhcis.ExecRights("INSERT INTO rights (cid, fname, deathDate) VALUES ('1100100000022', 'สมหญิง', '20260301'), ('1100100000011', 'สมชาย', '');");
+            GlobalVar.Rights("INSERT INTO rights (cid, fname, deathDate) VALUES ('1100100000022', 'สมหญิง', '20260301'), ('1100100000011', 'สมชาย', '');");
             using (frmDeathManage form = new frmDeathManage())
             {
                 form.Show();
