@@ -39,22 +39,24 @@ namespace rightsforeveryone
                 sqlite_conn.Open();
                 //ดูค่าการเชื่อมต่อจาก sqlite
                 string sqlstr = "SELECT * FROM connection WHERE id=1;";
-                SQLiteCommand command = new SQLiteCommand(sqlstr, sqlite_conn);
-                SQLiteDataReader rd = command.ExecuteReader();
-                // The query asks for id=1, so at most one row is expected. If several came back,
-                // the last one would win. If none comes back, all five values stay null.
-                while (rd.Read())
+                using (SQLiteCommand command = new SQLiteCommand(sqlstr, sqlite_conn))
+                using (SQLiteDataReader rd = command.ExecuteReader())
                 {
-                    // Columns are read by position, 1 to 5, as server, port, database, user id and
-                    // password. Column 0 is skipped. Changing the column order of the connection
-                    // table breaks this mapping.
-                    server = rd.GetString(1);
-                    port = rd.GetString(2);
-                    database = rd.GetString(3);
-                    userid = rd.GetString(4);
-                    password = rd.GetString(5);
+                    // The query asks for id=1, so at most one row is expected. If several came back,
+                    // the last one would win. If none comes back, all five values stay null.
+                    while (rd.Read())
+                    {
+                        // Columns are read by position, 1 to 5, as server, port, database, user id and
+                        // password. Column 0 is skipped. Changing the column order of the connection
+                        // table breaks this mapping.
+                        server = rd.GetString(1);
+                        port = rd.GetString(2);
+                        database = rd.GetString(3);
+                        userid = rd.GetString(4);
+                        password = rd.GetString(5);
+                    }
+                    rd.Close();
                 }
-                rd.Close();
             }
             catch {
                 this.bHospital.Caption = "ยังไม่ได้ตั้งค่าการเชื่อมต่อ";
