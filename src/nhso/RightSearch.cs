@@ -8,7 +8,6 @@ namespace rightsforeveryone.nhso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="RightSearchPortBinding", Namespace="http://rightsearch.nhso.go.th/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(rightData2))]
     public partial class RightSearch : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public RightSearch() {

@@ -6,6 +6,6 @@ namespace rightsforeveryone.nhso {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://rightsearch.nhso.go.th/")]
-    public partial class rightData : rightData2 {
+    public partial class rightData {
     }
 }

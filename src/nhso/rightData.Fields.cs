@@ -1,13 +1,6 @@
 namespace rightsforeveryone.nhso {
     
-    [System.Serializable()]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(hRightData))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(rightData))]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://rightsearch.nhso.go.th/")]
-    public partial class rightData2 {
+    public partial class rightData {
         
         private string amphurNameField;
         
